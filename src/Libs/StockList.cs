@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Xml;
+using Synedor.DataScanner.Properties;
+using Synedor.DataScanner.SystemTypes;
+
+namespace Synedor.DataScanner.Libs
+{
+	using System;
+
+	/// <summary>
+	/// Loads the stock lists for the customer code held in the settings.
+	/// </summary>
+	internal class StockList
+    {
+        public List<StockListItem> RetrieveStockList()
+        {
+			ServicePointManager.Expect100Continue = false;
+			var url = Settings.Default.baseurl + Settings.Default.stocklisturl;
+			var res = new List<StockListItem>();
+			Console.WriteLine(url);
+			var uriAdres = new Uri(url);
+			var servicePoint = ServicePointManager.FindServicePoint(uriAdres);
+			servicePoint.Expect100Continue = false;
+            var client = new WebClient();
+            // The customer code is sent as the only form field.
+            var param = new NameValueCollection
+            {
+                { "debiteur", Settings.Default.debcode },
+            };
+            var response = client.UploadValues(url, param);
+
+			string sResponse = Encoding.UTF8.GetString(response);
+			Console.WriteLine(sResponse);
+			var xdoc = new XmlDocument();
+            xdoc.XmlResolver = null;
+            xdoc.LoadXml(sResponse);
+            var rootNodes = xdoc.SelectNodes("/root/list");
+            if (rootNodes != null)
+                res.AddRange(rootNodes.Cast<XmlNode>().Select(node => new { node, code = node.SelectSingleNode("code") }).Select(e1 => new { e1, name = e1.node.SelectSingleNode("name") }).Where(e => e.e1.code != null && e.name != null).Select(e => new StockListItem {Code = e.e1.code.InnerText, Name = e.name.InnerText}));
+            return res;
+        }
+    }
+}
