@@ -57,10 +57,13 @@ namespace ShopServer
                     .Where(l => l[0] == form["debiteur"])
                     .Select(l => new XElement("list", new XElement("code", l[1]), new XElement("name", l[2]))));
             else
+            {
+                var products = Lines("products.txt", 2);
                 root = new XElement("root", Posted(form, "sku")
-                    .Select(sku => Lines("products.txt", 2).FirstOrDefault(l => string.Equals(l[0], sku, StringComparison.OrdinalIgnoreCase)))
+                    .Select(sku => products.FirstOrDefault(l => string.Equals(l[0], sku, StringComparison.OrdinalIgnoreCase)))
                     .Where(l => l != null)
                     .Select(l => new XElement("item", new XElement("sku", l[0]), new XElement("description", l[1]))));
+            }
             var answer = Encoding.UTF8.GetBytes(root.ToString());
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.OutputStream.Write(answer, 0, answer.Length);
