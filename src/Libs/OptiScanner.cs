@@ -32,9 +32,9 @@ namespace Synedor.DataScanner.Libs
             if (comPort < 0)
                 throw new Exception("De scanner is niet aangesloten!");
             // init the scanner object
-            var ret = csp2.Init(comPort);
-            if (ret != 0)
-                throw new Exception(string.Format("Verbinding maken met de scanner is mislukt met code {0}!", ret));
+            var result = csp2.Init(comPort);
+            if (result != 0)
+                throw new Exception(string.Format("Verbinding maken met de scanner is mislukt met code {0}!", result));
         }
 
         public void ResetToDefault()
@@ -52,10 +52,9 @@ namespace Synedor.DataScanner.Libs
         {
             var res = new List<ScannerItem>();
             Connect();
-            var num = csp2.ReadData();
-            if(num < 0)
-                throw new Exception(string.Format("Er zijn geen barcodes gescanned {0}!", num));
-            var packets = num;
+            var packets = csp2.ReadData();
+            if(packets < 0)
+                throw new Exception(string.Format("Er zijn geen barcodes gescanned {0}!", packets));
 
             var packet = new csp2.BarCodeDataPacket();
 
@@ -145,9 +144,9 @@ namespace Synedor.DataScanner.Libs
                 }
             }
             // restore default scanning behavior
-            int re = csp2.Restore();
-            if (re != 0)
-                throw new Exception(string.Format("Restore van de scanner is mislukt met code {0}!", re));
+            int result = csp2.Restore();
+            if (result != 0)
+                throw new Exception(string.Format("Restore van de scanner is mislukt met code {0}!", result));
             return res;
         }
 
