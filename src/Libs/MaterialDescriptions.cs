@@ -49,13 +49,13 @@ namespace Synedor.DataScanner.Libs
             // No resolver, so the response's DTD and external entities are never fetched.
             xdoc.XmlResolver = null;
             xdoc.LoadXml(sResponse);
-            var rootNodes = xdoc.SelectNodes("/root/item");
-            if (rootNodes != null)
+            var itemNodes = xdoc.SelectNodes("/root/item");
+            if (itemNodes != null)
             {
-                foreach (XmlNode rootNode in rootNodes)
+                foreach (XmlNode itemNode in itemNodes)
                 {
-                    var skuNode = rootNode.SelectSingleNode("sku");
-                    var descNode = rootNode.SelectSingleNode("description");
+                    var skuNode = itemNode.SelectSingleNode("sku");
+                    var descNode = itemNode.SelectSingleNode("description");
                     // Entries missing either child are skipped.
                     if (skuNode == null || descNode == null)
                     {

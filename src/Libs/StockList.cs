@@ -38,9 +38,9 @@ namespace Synedor.DataScanner.Libs
 			var xdoc = new XmlDocument();
             xdoc.XmlResolver = null;
             xdoc.LoadXml(sResponse);
-            var rootNodes = xdoc.SelectNodes("/root/list");
-            if (rootNodes != null)
-                res.AddRange(rootNodes.Cast<XmlNode>().Select(node => new { node, code = node.SelectSingleNode("code") }).Select(e1 => new { e1, name = e1.node.SelectSingleNode("name") }).Where(e => e.e1.code != null && e.name != null).Select(e => new StockListItem {Code = e.e1.code.InnerText, Name = e.name.InnerText}));
+            var listNodes = xdoc.SelectNodes("/root/list");
+            if (listNodes != null)
+                res.AddRange(listNodes.Cast<XmlNode>().Select(node => new { node, code = node.SelectSingleNode("code") }).Select(e1 => new { e1, name = e1.node.SelectSingleNode("name") }).Where(e => e.e1.code != null && e.name != null).Select(e => new StockListItem {Code = e.e1.code.InnerText, Name = e.name.InnerText}));
             return res;
         }
     }
