@@ -40,7 +40,11 @@ namespace Synedor.DataScanner.Libs
             xdoc.LoadXml(sResponse);
             var listNodes = xdoc.SelectNodes("/root/list");
             if (listNodes != null)
-                res.AddRange(listNodes.Cast<XmlNode>().Select(node => new { node, code = node.SelectSingleNode("code") }).Select(e1 => new { e1, name = e1.node.SelectSingleNode("name") }).Where(e => e.e1.code != null && e.name != null).Select(e => new StockListItem {Code = e.e1.code.InnerText, Name = e.name.InnerText}));
+                res.AddRange(from XmlNode node in listNodes
+                             let code = node.SelectSingleNode("code")
+                             let name = node.SelectSingleNode("name")
+                             where code != null && name != null
+                             select new StockListItem {Code = code.InnerText, Name = name.InnerText});
             return res;
         }
     }
